@@ -1,0 +1,24 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.ComponentModel.DataAnnotations;
+
+namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentInbound
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class CommonTransportResult
+    {
+        [JsonProperty("TransportResult", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public TransportResult TransportResult { get; set; }
+
+        public string ToJson() 
+        {
+            return JsonConvert.SerializeObject(this, new JsonSerializerSettings());
+        }
+        
+        public static CommonTransportResult FromJson(string data) 
+        {
+            return JsonConvert.DeserializeObject<CommonTransportResult>(data, new JsonSerializerSettings());
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+
+namespace Think.Amazon.SellingPartner.HTTPClient.Client.Orders
+{
+    /// <summary>
+/// The order buyer info response.
+/// </summary>
+[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+public class OrderBuyerInfo
+{
+    [Newtonsoft.Json.JsonProperty("AmazonOrderId", Required = Newtonsoft.Json.Required.Always)]
+    [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+    public string AmazonOrderId { get; set; }
+
+    [Newtonsoft.Json.JsonProperty("BuyerEmail", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+    public string BuyerEmail { get; set; }
+
+    [Newtonsoft.Json.JsonProperty("BuyerName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+    public string BuyerName { get; set; }
+
+    [Newtonsoft.Json.JsonProperty("BuyerCounty", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+    public string BuyerCounty { get; set; }
+
+    [Newtonsoft.Json.JsonProperty("BuyerTaxInfo", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+    public BuyerTaxInfo BuyerTaxInfo { get; set; }
+
+    [Newtonsoft.Json.JsonProperty("PurchaseOrderNumber", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+    public string PurchaseOrderNumber { get; set; }
+
+    public string ToJson()
+    {
+        return Newtonsoft.Json.JsonConvert.SerializeObject(this);
+    }
+
+    public static OrderBuyerInfo FromJson(string data)
+    {
+        return Newtonsoft.Json.JsonConvert.DeserializeObject<OrderBuyerInfo>(data);
+    }
+}
+}
