@@ -27,6 +27,11 @@ namespace Think.Amazon.SellingPartner.HTTPClient
         public AmazonSpApiEndpoint EndPoint { get; set; }
 
         /// <summary>
+        /// The Login-with-Amazon token URL; a run can point it at another host.
+        /// </summary>
+        public string LwaTokenUrl { get; set; } = "https://api.amazon.com/auth/o2/token";
+
+        /// <summary>
         /// Scans the public static AmazonMarketplace fields by reflection and returns the first
         /// whose MarketplaceId matches exactly (case-sensitive). It returns null when nothing
         /// matches or marketplaceId is null, so callers must check the result.
@@ -109,7 +114,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient
         }
 
         /// <summary>
-        /// Login-with-Amazon client that exchanges the refresh token at the fixed token URL. Scopes
+        /// Login-with-Amazon client that exchanges the refresh token at LwaTokenUrl. Scopes
         /// is null, so only refresh-token grants are configured.
         /// </summary>
         ILwaClient CreateLwaClient()
@@ -120,7 +125,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient
                     ClientId = this.ClientId,
                     ClientSecret = this.ClientSecret,
                     RefreshToken = this.RefreshToken,
-                    Endpoint = new Uri("https://api.amazon.com/auth/o2/token"),
+                    Endpoint = new Uri(this.LwaTokenUrl),
                     Scopes = null
                 });
         }

@@ -4,6 +4,9 @@
 // </auto-generated>
 //----------------------
 
+using System.Net.Http;
+using Think.Amazon.SellingPartner.HTTPClient.Core;
+
 namespace Think.Amazon.SellingPartner.HTTPClient.Client.Reports
 {
     using Newtonsoft = global::Newtonsoft;
@@ -171,5 +174,87 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Reports
 
         [System.Runtime.Serialization.EnumMember(Value = @"P1M")]
         P1M = 17,
+    }
+
+    /// <summary>
+    /// Sends each operation of IAmazonSellingPartnerReportsClient through the shared request path.
+    /// </summary>
+    public class AmazonSellingPartnerReportsClient : IAmazonSellingPartnerReportsClient
+    {
+        private readonly System.Net.Http.HttpClient _httpClient;
+
+        public AmazonSellingPartnerReportsClient(System.Net.Http.HttpClient httpClient)
+        {
+            _httpClient = httpClient;
+        }
+
+        public System.Threading.Tasks.Task<GetReportsResponse> GetReportsAsync(System.Collections.Generic.IEnumerable<string> reportTypes = null, System.Collections.Generic.IEnumerable<Anonymous> processingStatuses = null, System.Collections.Generic.IEnumerable<string> marketplaceIds = null, int? pageSize = null, System.DateTime? createdSince = null, System.DateTime? createdUntil = null, string nextToken = null, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, HttpMethod.Get, "reports/2021-06-30/reports")
+                .Query("reportTypes", reportTypes)
+                .Query("processingStatuses", processingStatuses)
+                .Query("marketplaceIds", marketplaceIds)
+                .Query("pageSize", pageSize)
+                .Query("createdSince", createdSince)
+                .Query("createdUntil", createdUntil)
+                .Query("nextToken", nextToken)
+                .SendAsync<GetReportsResponse>(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task<CreateReportResponse> CreateReportAsync(CreateReportSpecification body, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, HttpMethod.Post, "reports/2021-06-30/reports")
+                .Body(body)
+                .SendAsync<CreateReportResponse>(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task CancelReportAsync(string reportId, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, HttpMethod.Delete, "reports/2021-06-30/reports/{reportId}")
+                .Path("reportId", reportId)
+                .SendAsync(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task<Report> GetReportAsync(string reportId, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, HttpMethod.Get, "reports/2021-06-30/reports/{reportId}")
+                .Path("reportId", reportId)
+                .SendAsync<Report>(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task<ReportScheduleList> GetReportSchedulesAsync(System.Collections.Generic.IEnumerable<string> reportTypes, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, HttpMethod.Get, "reports/2021-06-30/schedules")
+                .Query("reportTypes", reportTypes)
+                .SendAsync<ReportScheduleList>(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task<CreateReportScheduleResponse> CreateReportScheduleAsync(CreateReportScheduleSpecification body, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, HttpMethod.Post, "reports/2021-06-30/schedules")
+                .Body(body)
+                .SendAsync<CreateReportScheduleResponse>(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task CancelReportScheduleAsync(string reportScheduleId, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, HttpMethod.Delete, "reports/2021-06-30/schedules/{reportScheduleId}")
+                .Path("reportScheduleId", reportScheduleId)
+                .SendAsync(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task<ReportSchedule> GetReportScheduleAsync(string reportScheduleId, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, HttpMethod.Get, "reports/2021-06-30/schedules/{reportScheduleId}")
+                .Path("reportScheduleId", reportScheduleId)
+                .SendAsync<ReportSchedule>(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task<ReportDocument> GetReportDocumentAsync(string reportDocumentId, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, HttpMethod.Get, "reports/2021-06-30/documents/{reportDocumentId}")
+                .Path("reportDocumentId", reportDocumentId)
+                .SendAsync<ReportDocument>(cancellationToken);
+        }
     }
 }
