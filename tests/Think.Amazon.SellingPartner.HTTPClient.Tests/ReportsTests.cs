@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Newtonsoft.Json.Linq;
 using Think.Amazon.SellingPartner.HTTPClient.Client.Reports;
 using Xunit;
 
@@ -34,9 +33,8 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
             var sent = standIn.ApiRequests();
             Assert.Equal("POST", sent[0].Method);
             Assert.Equal("/reports/2021-06-30/reports", sent[0].PathAndQuery);
-            Assert.True(JToken.DeepEquals(JObject.Parse(
-                "{\"reportType\":\"GET_MERCHANT_LISTINGS_ALL_DATA\",\"dataStartTime\":\"2026-11-01T00:00:00Z\",\"marketplaceIds\":[\"ATVPDKIKX0DER\",\"A2EUQ1WTGCTBG2\"]}"),
-                JObject.Parse(sent[0].Body)), sent[0].Body);
+            StandInServer.AssertJson("{\"reportType\":\"GET_MERCHANT_LISTINGS_ALL_DATA\",\"dataStartTime\":\"2026-11-01T00:00:00Z\","
+                + "\"marketplaceIds\":[\"ATVPDKIKX0DER\",\"A2EUQ1WTGCTBG2\"]}", sent[0].Body);
             Assert.Equal("ID323", created.ReportId);
 
             Assert.Equal("GET", sent[1].Method);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Amazon;
+using Newtonsoft.Json.Linq;
 using SpApiStandIn;
 using Think.Amazon.SellingPartner.HTTPClient;
 using Think.Amazon.SellingPartner.HTTPClient.Core;
@@ -48,6 +49,12 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 EndPoint = new AmazonSpApiEndpoint { Endpoint = Instance.BaseUrl, AwsRegion = "us-east-1" },
                 LwaTokenUrl = Instance.BaseUrl + "auth/o2/token"
             };
+        }
+
+        /// <summary>Asserts that the body is the expected JSON, whatever its key order and spacing.</summary>
+        public static void AssertJson(string expected, string body)
+        {
+            Assert.True(JToken.DeepEquals(JToken.Parse(expected), JToken.Parse(body)), body);
         }
 
         /// <summary>The recorded Selling Partner API requests, without the LWA and STS ones.</summary>
