@@ -1,4 +1,3 @@
-using System.Net.Http;
 using Think.Amazon.SellingPartner.HTTPClient.Core;
 
 namespace Think.Amazon.SellingPartner.HTTPClient.Client.Feed
@@ -17,7 +16,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Feed
 
         public System.Threading.Tasks.Task<GetFeedsResponse> GetFeedsAsync(System.Collections.Generic.IEnumerable<string> feedTypes = null, System.Collections.Generic.IEnumerable<string> marketplaceIds = null, System.Nullable<int> pageSize = default, System.Collections.Generic.IEnumerable<Anonymous> processingStatuses = null, System.Nullable<System.DateTime> createdSince = default, System.Nullable<System.DateTime> createdUntil = default, string nextToken = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "feeds/2021-06-30/feeds")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "feeds/2021-06-30/feeds")
                 .Query("feedTypes", feedTypes)
                 .Query("marketplaceIds", marketplaceIds)
                 .Query("pageSize", pageSize)
@@ -30,35 +29,35 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Feed
 
         public System.Threading.Tasks.Task<CreateFeedResponse> CreateFeedAsync(CreateFeedSpecification body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Post, "feeds/2021-06-30/feeds")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "feeds/2021-06-30/feeds")
                 .Body(body)
                 .SendAsync<CreateFeedResponse>(cancellationToken);
         }
 
         public System.Threading.Tasks.Task CancelFeedAsync(string feedId, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Delete, "feeds/2021-06-30/feeds/{feedId}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Delete, "feeds/2021-06-30/feeds/{feedId}")
                 .Path("feedId", feedId)
                 .SendAsync(cancellationToken);
         }
 
         public System.Threading.Tasks.Task<Feed> GetFeedAsync(string feedId, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "feeds/2021-06-30/feeds/{feedId}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "feeds/2021-06-30/feeds/{feedId}")
                 .Path("feedId", feedId)
                 .SendAsync<Feed>(cancellationToken);
         }
 
         public System.Threading.Tasks.Task<CreateFeedDocumentResponse> CreateFeedDocumentAsync(CreateFeedDocumentSpecification body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Post, "feeds/2021-06-30/documents")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "feeds/2021-06-30/documents")
                 .Body(body)
                 .SendAsync<CreateFeedDocumentResponse>(cancellationToken);
         }
 
         public System.Threading.Tasks.Task<FeedDocument> GetFeedDocumentAsync(string feedDocumentId, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "feeds/2021-06-30/documents/{feedDocumentId}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "feeds/2021-06-30/documents/{feedDocumentId}")
                 .Path("feedDocumentId", feedDocumentId)
                 .SendAsync<FeedDocument>(cancellationToken);
         }

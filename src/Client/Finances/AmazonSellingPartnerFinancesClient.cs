@@ -1,4 +1,3 @@
-using System.Net.Http;
 using Think.Amazon.SellingPartner.HTTPClient.Core;
 
 namespace Think.Amazon.SellingPartner.HTTPClient.Client.Finances
@@ -17,7 +16,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Finances
 
         public System.Threading.Tasks.Task<ListFinancialEventGroupsResponse> ListFinancialEventGroupsAsync(System.Nullable<int> maxResultsPerPage = default, System.Nullable<System.DateTime> financialEventGroupStartedBefore = default, System.Nullable<System.DateTime> financialEventGroupStartedAfter = default, string nextToken = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "finances/v0/financialEventGroups")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "finances/v0/financialEventGroups")
                 .Query("MaxResultsPerPage", maxResultsPerPage)
                 .Query("FinancialEventGroupStartedBefore", financialEventGroupStartedBefore)
                 .Query("FinancialEventGroupStartedAfter", financialEventGroupStartedAfter)
@@ -27,7 +26,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Finances
 
         public System.Threading.Tasks.Task<ListFinancialEventsResponse> ListFinancialEventsByGroupIdAsync(string eventGroupId, System.Nullable<int> maxResultsPerPage = default, string nextToken = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "finances/v0/financialEventGroups/{eventGroupId}/financialEvents")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "finances/v0/financialEventGroups/{eventGroupId}/financialEvents")
                 .Path("eventGroupId", eventGroupId)
                 .Query("MaxResultsPerPage", maxResultsPerPage)
                 .Query("NextToken", nextToken)
@@ -36,7 +35,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Finances
 
         public System.Threading.Tasks.Task<ListFinancialEventsResponse> ListFinancialEventsByOrderIdAsync(string orderId, System.Nullable<int> maxResultsPerPage = default, string nextToken = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "finances/v0/orders/{orderId}/financialEvents")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "finances/v0/orders/{orderId}/financialEvents")
                 .Path("orderId", orderId)
                 .Query("MaxResultsPerPage", maxResultsPerPage)
                 .Query("NextToken", nextToken)
@@ -45,7 +44,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Finances
 
         public System.Threading.Tasks.Task<ListFinancialEventsResponse> ListFinancialEventsAsync(System.Nullable<int> maxResultsPerPage = default, System.Nullable<System.DateTime> postedAfter = default, System.Nullable<System.DateTime> postedBefore = default, string nextToken = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "finances/v0/financialEvents")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "finances/v0/financialEvents")
                 .Query("MaxResultsPerPage", maxResultsPerPage)
                 .Query("PostedAfter", postedAfter)
                 .Query("PostedBefore", postedBefore)

@@ -1,4 +1,3 @@
-using System.Net.Http;
 using Think.Amazon.SellingPartner.HTTPClient.Core;
 
 namespace Think.Amazon.SellingPartner.HTTPClient.Client.ListingItems
@@ -17,7 +16,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ListingItems
 
         public System.Threading.Tasks.Task<ListingsItemSubmissionResponse> DeleteListingsItemAsync(string sellerId, string sku, System.Collections.Generic.IEnumerable<string> marketplaceIds, string issueLocale = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Delete, "listings/2021-08-01/items/{sellerId}/{sku}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Delete, "listings/2021-08-01/items/{sellerId}/{sku}")
                 .Path("sellerId", sellerId)
                 .Path("sku", sku)
                 .Query("marketplaceIds", marketplaceIds)
@@ -27,7 +26,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ListingItems
 
         public System.Threading.Tasks.Task<Item> GetListingsItemAsync(string sellerId, string sku, System.Collections.Generic.IEnumerable<string> marketplaceIds, string issueLocale = null, System.Collections.Generic.IEnumerable<Anonymous> includedData = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "listings/2021-08-01/items/{sellerId}/{sku}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "listings/2021-08-01/items/{sellerId}/{sku}")
                 .Path("sellerId", sellerId)
                 .Path("sku", sku)
                 .Query("marketplaceIds", marketplaceIds)
@@ -38,7 +37,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ListingItems
 
         public System.Threading.Tasks.Task<ListingsItemSubmissionResponse> PatchListingsItemAsync(string sellerId, string sku, System.Collections.Generic.IEnumerable<string> marketplaceIds, ListingsItemPatchRequest body, string issueLocale = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Patch, "listings/2021-08-01/items/{sellerId}/{sku}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Patch, "listings/2021-08-01/items/{sellerId}/{sku}")
                 .Path("sellerId", sellerId)
                 .Path("sku", sku)
                 .Query("marketplaceIds", marketplaceIds)
@@ -49,7 +48,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ListingItems
 
         public System.Threading.Tasks.Task<ListingsItemSubmissionResponse> PutListingsItemAsync(string sellerId, string sku, System.Collections.Generic.IEnumerable<string> marketplaceIds, ListingsItemPutRequest body, string issueLocale = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Put, "listings/2021-08-01/items/{sellerId}/{sku}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Put, "listings/2021-08-01/items/{sellerId}/{sku}")
                 .Path("sellerId", sellerId)
                 .Path("sku", sku)
                 .Query("marketplaceIds", marketplaceIds)

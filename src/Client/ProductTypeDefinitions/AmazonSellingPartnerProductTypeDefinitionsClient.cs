@@ -1,4 +1,3 @@
-using System.Net.Http;
 using Think.Amazon.SellingPartner.HTTPClient.Core;
 
 namespace Think.Amazon.SellingPartner.HTTPClient.Client.ProductTypeDefinitions
@@ -17,7 +16,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ProductTypeDefinitions
 
         public System.Threading.Tasks.Task<ProductTypeList> SearchDefinitionsProductTypesAsync(System.Collections.Generic.IEnumerable<string> marketplaceIds, System.Collections.Generic.IEnumerable<string> keywords = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "definitions/2020-09-01/productTypes")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "definitions/2020-09-01/productTypes")
                 .Query("marketplaceIds", marketplaceIds)
                 .Query("keywords", keywords)
                 .SendAsync<ProductTypeList>(cancellationToken);
@@ -25,7 +24,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ProductTypeDefinitions
 
         public System.Threading.Tasks.Task<ProductTypeDefinition> GetDefinitionsProductTypeAsync(string productType, System.Collections.Generic.IEnumerable<string> marketplaceIds, string sellerId = null, string productTypeVersion = null, Requirements? requirements = null, RequirementsEnforced? requirementsEnforced = null, Locale? locale = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "definitions/2020-09-01/productTypes/{productType}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "definitions/2020-09-01/productTypes/{productType}")
                 .Path("productType", productType)
                 .Query("marketplaceIds", marketplaceIds)
                 .Query("sellerId", sellerId)

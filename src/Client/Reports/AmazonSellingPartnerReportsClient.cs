@@ -4,7 +4,6 @@
 // </auto-generated>
 //----------------------
 
-using System.Net.Http;
 using Think.Amazon.SellingPartner.HTTPClient.Core;
 
 namespace Think.Amazon.SellingPartner.HTTPClient.Client.Reports
@@ -190,7 +189,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Reports
 
         public System.Threading.Tasks.Task<GetReportsResponse> GetReportsAsync(System.Collections.Generic.IEnumerable<string> reportTypes = null, System.Collections.Generic.IEnumerable<Anonymous> processingStatuses = null, System.Collections.Generic.IEnumerable<string> marketplaceIds = null, int? pageSize = null, System.DateTime? createdSince = null, System.DateTime? createdUntil = null, string nextToken = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "reports/2021-06-30/reports")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "reports/2021-06-30/reports")
                 .Query("reportTypes", reportTypes)
                 .Query("processingStatuses", processingStatuses)
                 .Query("marketplaceIds", marketplaceIds)
@@ -203,56 +202,56 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Reports
 
         public System.Threading.Tasks.Task<CreateReportResponse> CreateReportAsync(CreateReportSpecification body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Post, "reports/2021-06-30/reports")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "reports/2021-06-30/reports")
                 .Body(body)
                 .SendAsync<CreateReportResponse>(cancellationToken);
         }
 
         public System.Threading.Tasks.Task CancelReportAsync(string reportId, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Delete, "reports/2021-06-30/reports/{reportId}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Delete, "reports/2021-06-30/reports/{reportId}")
                 .Path("reportId", reportId)
                 .SendAsync(cancellationToken);
         }
 
         public System.Threading.Tasks.Task<Report> GetReportAsync(string reportId, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "reports/2021-06-30/reports/{reportId}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "reports/2021-06-30/reports/{reportId}")
                 .Path("reportId", reportId)
                 .SendAsync<Report>(cancellationToken);
         }
 
         public System.Threading.Tasks.Task<ReportScheduleList> GetReportSchedulesAsync(System.Collections.Generic.IEnumerable<string> reportTypes, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "reports/2021-06-30/schedules")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "reports/2021-06-30/schedules")
                 .Query("reportTypes", reportTypes)
                 .SendAsync<ReportScheduleList>(cancellationToken);
         }
 
         public System.Threading.Tasks.Task<CreateReportScheduleResponse> CreateReportScheduleAsync(CreateReportScheduleSpecification body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Post, "reports/2021-06-30/schedules")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "reports/2021-06-30/schedules")
                 .Body(body)
                 .SendAsync<CreateReportScheduleResponse>(cancellationToken);
         }
 
         public System.Threading.Tasks.Task CancelReportScheduleAsync(string reportScheduleId, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Delete, "reports/2021-06-30/schedules/{reportScheduleId}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Delete, "reports/2021-06-30/schedules/{reportScheduleId}")
                 .Path("reportScheduleId", reportScheduleId)
                 .SendAsync(cancellationToken);
         }
 
         public System.Threading.Tasks.Task<ReportSchedule> GetReportScheduleAsync(string reportScheduleId, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "reports/2021-06-30/schedules/{reportScheduleId}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "reports/2021-06-30/schedules/{reportScheduleId}")
                 .Path("reportScheduleId", reportScheduleId)
                 .SendAsync<ReportSchedule>(cancellationToken);
         }
 
         public System.Threading.Tasks.Task<ReportDocument> GetReportDocumentAsync(string reportDocumentId, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, HttpMethod.Get, "reports/2021-06-30/documents/{reportDocumentId}")
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "reports/2021-06-30/documents/{reportDocumentId}")
                 .Path("reportDocumentId", reportDocumentId)
                 .SendAsync<ReportDocument>(cancellationToken);
         }
