@@ -16,7 +16,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentOutbound {
         [Required]
         public FulfillmentOrderItemList FulfillmentOrderItems { get; set; } = new FulfillmentOrderItemList();
 
-        [JsonProperty("fulfillmentShipments", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("fulfillmentShipments", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public FulfillmentShipmentList FulfillmentShipments { get; set; }
 
         [JsonProperty("returnItems", Required = Required.Always)]

@@ -11,13 +11,13 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentOutbound {
         /// <summary>
         /// The fulfillment order preview and other information for the specified items.
         /// </summary>
-        [JsonProperty("payload", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("payload", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public GetFulfillmentPreviewResult Payload { get; set; }
 
         /// <summary>
         /// An unexpected condition occurred during the call.
         /// </summary>
-        [JsonProperty("errors", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("errors", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public ErrorList Errors { get; set; }
 
 

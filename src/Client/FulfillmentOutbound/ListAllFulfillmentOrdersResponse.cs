@@ -11,13 +11,13 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentOutbound {
         /// <summary>
         /// The list of fulfillment orders.
         /// </summary>
-        [JsonProperty("payload", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("payload", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public ListAllFulfillmentOrdersResult Payload { get; set; }
 
         /// <summary>
         /// An unexpected condition occurred during the call.
         /// </summary>
-        [JsonProperty("errors", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("errors", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public ErrorList Errors { get; set; }
 
 

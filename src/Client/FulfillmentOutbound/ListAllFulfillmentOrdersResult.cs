@@ -9,10 +9,10 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentOutbound {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public class ListAllFulfillmentOrdersResult
     {
-        [JsonProperty("nextToken", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("nextToken", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string NextToken { get; set; }
 
-        [JsonProperty("fulfillmentOrders", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("fulfillmentOrders", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public ICollection<FulfillmentOrder> FulfillmentOrders { get; set; }
 
 

@@ -8,7 +8,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentOutbound {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public class ListReturnReasonCodesResult
     {
-        [JsonProperty("reasonCodeDetails", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("reasonCodeDetails", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public ReasonCodeDetailsList ReasonCodeDetails { get; set; }
 
 

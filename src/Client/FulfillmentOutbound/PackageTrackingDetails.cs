@@ -13,75 +13,75 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentOutbound {
         /// <summary>
         /// The tracking number of the package.
         /// </summary>
-        [JsonProperty("trackingNumber", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("trackingNumber", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string TrackingNumber { get; set; }
 
         /// <summary>
         /// The link the customer should visit for carrier updates. For more information, see [Track my package feature on "Your Orders"](https://developer-docs.amazon.com/amazon-shipping/docs/track-my-package-feature-on-your-orders).
         /// </summary>
-        [JsonProperty("customerTrackingLink", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("customerTrackingLink", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string CustomerTrackingLink { get; set; }
 
         /// <summary>
         /// The Amazon-defined identifier for the shipping carrier that will deliver the package.
         /// </summary>
-        [JsonProperty("carrierCode", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("carrierCode", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string CarrierCode { get; set; }
 
         /// <summary>
         /// The phone number of the shipping carrier that will deliver the package.
         /// </summary>
-        [JsonProperty("carrierPhoneNumber", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("carrierPhoneNumber", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string CarrierPhoneNumber { get; set; }
 
         /// <summary>
         /// The URL of a website that the customer can visit to track the package.
         /// </summary>
-        [JsonProperty("carrierURL", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("carrierURL", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string CarrierURL { get; set; }
 
         /// <summary>
         /// The date the package was shipped. In [ISO 8601](https://www.iso.org/iso-8601-date-and-time-format.html) date/time format.
         /// </summary>
-        [JsonProperty("shipDate", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("shipDate", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public DateTime? ShipDate { get; set; }
 
         /// <summary>
         /// The estimated date and time of package arrival. In [ISO 8601](https://www.iso.org/iso-8601-date-and-time-format.html) date/time format.
         /// </summary>
-        [JsonProperty("estimatedArrivalDate", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("estimatedArrivalDate", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public DateTime? EstimatedArrivalDate { get; set; }
 
-        [JsonProperty("shipToAddress", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("shipToAddress", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public TrackingAddress ShipToAddress { get; set; }
 
         /// <summary>
         /// This property contains the current status of the package.<br>    - `Intransit` - The package is on the way to the recipient.<br>    - `OutForDelivery` - The package is with the courier and is out for delivery.<br>    - `AvailableForPickup` - The package has been delivered to the pickup location and is available for pick up.<br>    - `Delivered` - The package has been delivered.
         /// </summary>
-        [JsonProperty("currentStatus", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("currentStatus", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [JsonConverter(typeof(StringEnumConverter))]
         public CurrentStatus? CurrentStatus { get; set; }
 
         /// <summary>
         /// The status of the package.
         /// </summary>
-        [JsonProperty("currentStatusDescription", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("currentStatusDescription", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string CurrentStatusDescription { get; set; }
 
         /// <summary>
         /// The name of the person who signed for the package.
         /// </summary>
-        [JsonProperty("signedForBy", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("signedForBy", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string SignedForBy { get; set; }
 
         /// <summary>
         /// Whether the package is in the recipient's vehicle.
         /// </summary>
-        [JsonProperty("additionalLocationInfo", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("additionalLocationInfo", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [JsonConverter(typeof(StringEnumConverter))]
         public AdditionalLocationInfo? AdditionalLocationInfo { get; set; }
 
-        [JsonProperty("trackingEvents", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("trackingEvents", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public TrackingEventList TrackingEvents { get; set; }
 
 

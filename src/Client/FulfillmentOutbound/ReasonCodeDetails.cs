@@ -16,7 +16,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentOutbound {
         [Required(AllowEmptyStrings = true)]
         public string Description { get; set; }
 
-        [JsonProperty("translatedDescription", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("translatedDescription", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string TranslatedDescription { get; set; }
 
 
