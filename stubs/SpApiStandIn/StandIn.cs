@@ -19,7 +19,7 @@ namespace SpApiStandIn
 {
     public record RecordedRequest(string Method, string PathAndQuery, string Body, IReadOnlyDictionary<string, string> Headers);
 
-    public record Route(int Status, string Body);
+    public record Route(int Status, string Body, string ContentType = "application/json");
 
     public sealed class StandIn : IDisposable
     {
@@ -65,13 +65,14 @@ namespace SpApiStandIn
             lock (_requests) _requests.Clear();
         }
 
-        /// <summary>Reads a route file: {"GET /path": {"status": 200, "body": {...}}, ...}.</summary>
+        /// <summary>Reads a route file: {"GET /path": {"status": 200, "body": {...}, "contentType": "..."}, ...}; contentType is optional.</summary>
         public void LoadRoutes(string json)
         {
             using var document = System.Text.Json.JsonDocument.Parse(json);
             foreach (var route in document.RootElement.EnumerateObject())
             {
-                Routes[route.Name] = new Route(route.Value.GetProperty("status").GetInt32(), route.Value.GetProperty("body").GetRawText());
+                var contentType = route.Value.TryGetProperty("contentType", out var type) ? type.GetString() : "application/json";
+                Routes[route.Name] = new Route(route.Value.GetProperty("status").GetInt32(), route.Value.GetProperty("body").GetRawText(), contentType);
             }
         }
 
@@ -164,7 +165,7 @@ namespace SpApiStandIn
             }
             if (Routes.TryGetValue(request.HttpMethod + " " + path, out var route))
             {
-                return (route.Status, "application/json", route.Body);
+                return (route.Status, route.ContentType, route.Body);
             }
             return (404, "application/json", Errors("NotFound", "No route for " + request.HttpMethod + " " + path + "."));
         }

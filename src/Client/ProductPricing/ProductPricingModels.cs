@@ -231,6 +231,16 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ProductPricing
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public class ItemOffersRequest : BatchRequest
     {
+        [JsonProperty("MarketplaceId", Required = Required.Always)]
+        public string MarketplaceId { get; set; }
+
+        [JsonProperty("ItemCondition", Required = Required.Always)]
+        [JsonConverter(typeof(StringEnumConverter))]
+        public ItemCondition ItemCondition { get; set; }
+
+        [JsonProperty("CustomerType", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonConverter(typeof(StringEnumConverter))]
+        public CustomerType? CustomerType { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
@@ -243,6 +253,16 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ProductPricing
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public class ListingOffersRequest : BatchRequest
     {
+        [JsonProperty("MarketplaceId", Required = Required.Always)]
+        public string MarketplaceId { get; set; }
+
+        [JsonProperty("ItemCondition", Required = Required.Always)]
+        [JsonConverter(typeof(StringEnumConverter))]
+        public ItemCondition ItemCondition { get; set; }
+
+        [JsonProperty("CustomerType", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonConverter(typeof(StringEnumConverter))]
+        public CustomerType? CustomerType { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
@@ -368,6 +388,35 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ProductPricing
 
         [JsonProperty("headers", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.Collections.Generic.IDictionary<string, string> Headers { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public enum ItemCondition
+    {
+        [EnumMember(Value = @"New")]
+        New = 0,
+
+        [EnumMember(Value = @"Used")]
+        Used = 1,
+
+        [EnumMember(Value = @"Collectible")]
+        Collectible = 2,
+
+        [EnumMember(Value = @"Refurbished")]
+        Refurbished = 3,
+
+        [EnumMember(Value = @"Club")]
+        Club = 4,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public enum CustomerType
+    {
+        [EnumMember(Value = @"Consumer")]
+        Consumer = 0,
+
+        [EnumMember(Value = @"Business")]
+        Business = 1,
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
@@ -768,35 +817,6 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ProductPricing
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public class OffersList : System.Collections.ObjectModel.Collection<OfferType>
     {
-    }
-
-    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
-    public enum ItemCondition
-    {
-        [EnumMember(Value = @"New")]
-        New = 0,
-
-        [EnumMember(Value = @"Used")]
-        Used = 1,
-
-        [EnumMember(Value = @"Collectible")]
-        Collectible = 2,
-
-        [EnumMember(Value = @"Refurbished")]
-        Refurbished = 3,
-
-        [EnumMember(Value = @"Club")]
-        Club = 4,
-    }
-
-    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
-    public enum CustomerType
-    {
-        [EnumMember(Value = @"Consumer")]
-        Consumer = 0,
-
-        [EnumMember(Value = @"Business")]
-        Business = 1,
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]

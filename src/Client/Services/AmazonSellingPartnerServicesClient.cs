@@ -4,6 +4,8 @@
 // </auto-generated>
 //----------------------
 
+using Think.Amazon.SellingPartner.HTTPClient.Core;
+
 namespace Think.Amazon.SellingPartner.HTTPClient.Client.Services
 {
     using Newtonsoft = global::Newtonsoft;
@@ -105,5 +107,76 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Services
 
         [System.Runtime.Serialization.EnumMember(Value = @"PAYMENT_DECLINED")]
         PAYMENT_DECLINED = 6,
+    }
+
+    /// <summary>
+    /// Sends each operation of IAmazonSellingPartnerServicesClient through the shared request path.
+    /// </summary>
+    public class AmazonSellingPartnerServicesClient : IAmazonSellingPartnerServicesClient
+    {
+        private readonly System.Net.Http.HttpClient _httpClient;
+
+        public AmazonSellingPartnerServicesClient(System.Net.Http.HttpClient httpClient)
+        {
+            _httpClient = httpClient;
+        }
+
+        public System.Threading.Tasks.Task<GetServiceJobByServiceJobIdResponse> GetServiceJobByServiceJobIdAsync(string serviceJobId, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "service/v1/serviceJobs/{serviceJobId}")
+                .Path("serviceJobId", serviceJobId)
+                .SendAsync<GetServiceJobByServiceJobIdResponse>(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task<CancelServiceJobByServiceJobIdResponse> CancelServiceJobByServiceJobIdAsync(string serviceJobId, string cancellationReasonCode, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Put, "service/v1/serviceJobs/{serviceJobId}/cancellations")
+                .Path("serviceJobId", serviceJobId)
+                .Query("cancellationReasonCode", cancellationReasonCode)
+                .SendAsync<CancelServiceJobByServiceJobIdResponse>(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task<CompleteServiceJobByServiceJobIdResponse> CompleteServiceJobByServiceJobIdAsync(string serviceJobId, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Put, "service/v1/serviceJobs/{serviceJobId}/completions")
+                .Path("serviceJobId", serviceJobId)
+                .SendAsync<CompleteServiceJobByServiceJobIdResponse>(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task<GetServiceJobsResponse> GetServiceJobsAsync(System.Collections.Generic.IEnumerable<string> marketplaceIds, System.Collections.Generic.IEnumerable<string> serviceOrderIds = null, System.Collections.Generic.IEnumerable<Anonymous> serviceJobStatus = null, string pageToken = null, int? pageSize = null, SortField? sortField = null, SortOrder? sortOrder = null, string createdAfter = null, string createdBefore = null, string lastUpdatedAfter = null, string lastUpdatedBefore = null, string scheduleStartDate = null, string scheduleEndDate = null, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "service/v1/serviceJobs")
+                .Query("marketplaceIds", marketplaceIds)
+                .Query("serviceOrderIds", serviceOrderIds)
+                .Query("serviceJobStatus", serviceJobStatus)
+                .Query("pageToken", pageToken)
+                .Query("pageSize", pageSize)
+                .Query("sortField", sortField)
+                .Query("sortOrder", sortOrder)
+                .Query("createdAfter", createdAfter)
+                .Query("createdBefore", createdBefore)
+                .Query("lastUpdatedAfter", lastUpdatedAfter)
+                .Query("lastUpdatedBefore", lastUpdatedBefore)
+                .Query("scheduleStartDate", scheduleStartDate)
+                .Query("scheduleEndDate", scheduleEndDate)
+                .SendAsync<GetServiceJobsResponse>(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task<SetAppointmentResponse> AddAppointmentForServiceJobByServiceJobIdAsync(string serviceJobId, AddAppointmentRequest body, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "service/v1/serviceJobs/{serviceJobId}/appointments")
+                .Path("serviceJobId", serviceJobId)
+                .Body(body)
+                .SendAsync<SetAppointmentResponse>(cancellationToken);
+        }
+
+        public System.Threading.Tasks.Task<SetAppointmentResponse> RescheduleAppointmentForServiceJobByServiceJobIdAsync(string serviceJobId, string appointmentId, RescheduleAppointmentRequest body, System.Threading.CancellationToken cancellationToken = default)
+        {
+            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "service/v1/serviceJobs/{serviceJobId}/appointments/{appointmentId}")
+                .Path("serviceJobId", serviceJobId)
+                .Path("appointmentId", appointmentId)
+                .Body(body)
+                .SendAsync<SetAppointmentResponse>(cancellationToken);
+        }
     }
 }
