@@ -24,6 +24,7 @@ using Think.Amazon.SellingPartner.HTTPClient.Client.Sales;
 using Think.Amazon.SellingPartner.HTTPClient.Client.Sellers;
 using Think.Amazon.SellingPartner.HTTPClient.Client.Services;
 using Think.Amazon.SellingPartner.HTTPClient.Client.ShipmentInvoicing;
+using Think.Amazon.SellingPartner.HTTPClient.Client.Shipping;
 using Think.Amazon.SellingPartner.HTTPClient.Client.Solicitations;
 using Think.Amazon.SellingPartner.HTTPClient.Client.Tokens;
 using Think.Amazon.SellingPartner.HTTPClient.Client.Uploads;
@@ -89,6 +90,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient
         private IAmazonSellingPartnerSellersClient _sellersClient = null;
         private IAmazonSellingPartnerServicesClient _servicesClient = null;
         private IAmazonSellingPartnerShipmentInvoicingClient _shipmentInvoicingClient = null;
+        private IAmazonSellingPartnerShippingClient _shippingClient = null;
         private IAmazonSellingPartnerSolicitationsClient _solicitationsClient = null;
         private IAmazonSellingPartnerTokensClient _tokensClient = null;
         private IAmazonSellingPartnerUploadsClient _uploadsClient = null;
@@ -428,6 +430,18 @@ namespace Think.Amazon.SellingPartner.HTTPClient
                     _shipmentInvoicingClient = new AmazonSellingPartnerShipmentInvoicingClient(this.Client);
                 }
                 return _shipmentInvoicingClient;
+            }
+        }
+
+        public IAmazonSellingPartnerShippingClient Shipping
+        {
+            get
+            {
+                if (_shippingClient == null)
+                {
+                    _shippingClient = new AmazonSellingPartnerShippingClient(this.Client);
+                }
+                return _shippingClient;
             }
         }
 

@@ -13,7 +13,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
         {
             const string errors = "{\"errors\":[{\"code\":\"InvalidInput\",\"message\":\"Invalid reportId.\"}]}";
             StandInServer.Reset(("GET /reports/2021-06-30/reports/bad", 400, errors));
-            var client = new AmazonSellingPartnerReportsClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).Reports;
 
             var error = await Assert.ThrowsAsync<ApiException>(() => client.GetReportAsync("bad"));
 

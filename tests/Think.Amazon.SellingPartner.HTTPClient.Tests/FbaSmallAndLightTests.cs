@@ -16,7 +16,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                     + "\"feeBreakdown\":[{\"feeType\":\"FBAWeightBasedFee\",\"feeCharge\":{\"currencyCode\":\"USD\",\"amount\":2.5}}]},"
                     + "{\"asin\":\"B02\",\"errors\":[{\"code\":\"InvalidInput\",\"message\":\"Not eligible\"}]}]}"),
                 ("DELETE /fba/smallAndLight/v1/enrollments/SKU-1", 204, ""));
-            var client = new AmazonSellingPartnerFbaSmallAndLightClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).FbaSmallAndLight;
 
             var previews = await client.GetSmallAndLightFeePreviewAsync(new SmallAndLightFeePreviewRequest
             {

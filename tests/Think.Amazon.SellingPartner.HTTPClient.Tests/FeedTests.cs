@@ -16,7 +16,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 ("GET /feeds/2021-06-30/feeds", 200, "{\"feeds\":["
                     + "{\"feedId\":\"F1\",\"feedType\":\"POST_PRODUCT_DATA\",\"createdTime\":\"2026-12-01T10:00:00Z\",\"processingStatus\":\"IN_PROGRESS\"},"
                     + "{\"feedId\":\"F2\",\"feedType\":\"POST_INVENTORY_AVAILABILITY_DATA\",\"createdTime\":\"2026-12-02T10:00:00Z\",\"processingStatus\":\"DONE\",\"resultFeedDocumentId\":\"D2\"}]}"));
-            var client = new AmazonSellingPartnerFeedClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).Feed;
 
             var created = await client.CreateFeedAsync(new CreateFeedSpecification
             {

@@ -16,7 +16,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 + "{\"SellerSKU\":\"SKU-1\",\"QuantityShipped\":2,\"ItemChargeList\":[{\"ChargeType\":\"Principal\",\"ChargeAmount\":{\"CurrencyCode\":\"USD\",\"CurrencyAmount\":19.98}}]},"
                 + "{\"SellerSKU\":\"SKU-2\",\"QuantityShipped\":1}]}],"
                 + "\"RefundEventList\":[{\"AmazonOrderId\":\"902-1-2\",\"ShipmentItemAdjustmentList\":[{\"SellerSKU\":\"SKU-2\"}]}]}}}"));
-            var client = new AmazonSellingPartnerFinancesClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).Finances;
 
             var response = await client.ListFinancialEventsByOrderIdAsync("902-1-2", maxResultsPerPage: 50, nextToken: "n1");
 

@@ -18,7 +18,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                     + "{\"ShipmentId\":\"FBA1\",\"ShipFromAddress\":" + Address + ",\"ShipmentStatus\":\"WORKING\",\"AreCasesRequired\":false},"
                     + "{\"ShipmentId\":\"FBA2\",\"ShipFromAddress\":" + Address + ",\"ShipmentStatus\":\"SHIPPED\",\"AreCasesRequired\":true}],\"NextToken\":\"n2\"}}"),
                 ("PUT /fba/inbound/v0/shipments/FBA1/preorder/confirm", 200, "{\"payload\":{\"ConfirmedNeedByDate\":\"2026-12-20\",\"ConfirmedFulfillableDate\":\"2026-12-22\"}}"));
-            var client = new AmazonSellingPartnerFulfillmentInboundClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).FulfillmentInbound;
 
             var shipments = await client.GetShipmentsAsync(QueryType.SHIPMENT, "ATVPDKIKX0DER", new[] { Anonymous.WORKING, Anonymous.SHIPPED });
             var confirmed = await client.ConfirmPreorderAsync("FBA1", new DateTime(2026, 12, 20), "ATVPDKIKX0DER");

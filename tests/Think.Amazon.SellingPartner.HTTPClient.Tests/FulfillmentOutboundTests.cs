@@ -16,7 +16,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
             var standIn = StandInServer.Reset(
                 ("POST /fba/outbound/2020-07-01/fulfillmentOrders", 200, "{}"),
                 ("GET /fba/outbound/2020-07-01/fulfillmentOrders", 200, "{\"payload\":{\"nextToken\":\"n2\",\"fulfillmentOrders\":[" + Order("MCF-1", "Planning") + "," + Order("MCF-2", "Complete") + "]}}"));
-            var client = new AmazonSellingPartnerFulfillmentOutboundClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).FulfillmentOutbound;
 
             await client.CreateFulfillmentOrderAsync(new CreateFulfillmentOrderRequest
             {

@@ -14,7 +14,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 + "\"summaries\":[{\"marketplaceId\":\"ATVPDKIKX0DER\",\"asin\":\"B000000001\",\"productType\":\"LUGGAGE\",\"status\":[\"BUYABLE\",\"DISCOVERABLE\"],"
                 + "\"itemName\":\"Bag\",\"createdDate\":\"2026-01-01T00:00:00Z\",\"lastUpdatedDate\":\"2026-12-01T00:00:00Z\"}],"
                 + "\"issues\":[{\"code\":\"90220\",\"message\":\"'size' is required.\",\"severity\":\"ERROR\",\"attributeNames\":[\"size\"]}]}"));
-            var client = new AmazonSellingPartnerListingItemsClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).ListingItems;
 
             var item = await client.GetListingsItemAsync("A3SELLER", "SKU 1", new[] { "ATVPDKIKX0DER", "A2EUQ1WTGCTBG2" },
                 includedData: new[] { Anonymous.Summaries, Anonymous.Issues });

@@ -18,7 +18,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
         public async Task OldAndCurrentEligibleServicesCallsGoToTheirOwnPaths()
         {
             var standIn = StandInServer.Reset(("POST /mfn/v0/eligibleServices", 200, Services), ("POST /mfn/v0/eligibleShippingServices", 200, Services));
-            var client = new AmazonSellingPartnerMerchantFufillmentClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).MerchantFufillment;
             var request = new GetEligibleShipmentServicesRequest
             {
                 ShipmentRequestDetails = new ShipmentRequestDetails

@@ -17,7 +17,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 + "{\"href\":\"/messaging/v1/orders/902-1/messages/legalDisclosure\",\"name\":\"legalDisclosure\"}]},"
                 + "\"_embedded\":{\"actions\":[{\"_links\":{\"self\":{\"href\":\"/w\"},\"schema\":{\"href\":\"/w/schema\"}},\"payload\":{\"name\":\"warranty\"}}]}}", "application/hal+json");
             standIn.Routes["POST /messaging/v1/orders/902-1/messages/warranty"] = new Route(201, "{}", "application/hal+json");
-            var client = new AmazonSellingPartnerMessagingClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).Messaging;
 
             var actions = await client.GetMessagingActionsForOrderAsync("902-1", new[] { "ATVPDKIKX0DER", "A2EUQ1WTGCTBG2" });
             await client.CreateWarrantyAsync("902-1", new[] { "ATVPDKIKX0DER" }, new CreateWarrantyRequest

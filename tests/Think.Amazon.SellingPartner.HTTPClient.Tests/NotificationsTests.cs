@@ -15,7 +15,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 ("GET /notifications/v1/destinations", 200, "{\"payload\":["
                     + "{\"name\":\"queue\",\"destinationId\":\"D1\",\"resource\":{\"sqs\":{\"arn\":\"arn:aws:sqs:us-east-1:000000000000:q\"}}},"
                     + "{\"name\":\"bus\",\"destinationId\":\"D2\",\"resource\":{}}]}"));
-            var client = new AmazonSellingPartnerNotificationsClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).NotificationsClient;
 
             var subscription = await client.CreateSubscriptionAsync(new CreateSubscriptionRequest { PayloadVersion = "1.0", DestinationId = "D1" }, "ANY_OFFER_CHANGED");
             var destinations = await client.GetDestinationsAsync();

@@ -15,7 +15,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 + "\"OrderTotal\":{\"CurrencyCode\":\"USD\",\"Amount\":\"19.98\"}},"
                 + "{\"AmazonOrderId\":\"902-2\",\"PurchaseDate\":\"2026-12-03T08:15:00Z\",\"LastUpdateDate\":\"2026-12-03T08:15:00Z\",\"OrderStatus\":\"Shipped\"}],"
                 + "\"NextToken\":\"n2\",\"CreatedBefore\":\"2026-12-10T00:00:00Z\"}}"));
-            var client = new AmazonSellingPartnerOrdersClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).Orders;
 
             var response = await client.GetOrdersAsync(new[] { "ATVPDKIKX0DER", "A2EUQ1WTGCTBG2" }, createdAfter: "2026-12-01T00:00:00Z",
                 orderStatuses: new[] { "Unshipped", "Shipped" }, maxResultsPerPage: 2);
@@ -37,7 +37,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
         {
             const string errors = "{\"errors\":[{\"code\":\"InvalidInput\",\"message\":\"Invalid order id.\"}]}";
             StandInServer.Reset(("GET /orders/v0/orders/bad", 400, errors));
-            var client = new AmazonSellingPartnerOrdersClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).Orders;
 
             var error = await Assert.ThrowsAsync<OrdersException>(() => client.GetOrderAsync("bad"));
 

@@ -14,7 +14,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 + "{\"Status\":\"Success\",\"FeesEstimateIdentifier\":{\"IdType\":\"ASIN\",\"IdValue\":\"B01\"},\"FeesEstimate\":{\"TimeOfFeesEstimation\":\"2026-12-01T10:00:00Z\","
                 + "\"TotalFeesEstimate\":{\"CurrencyCode\":\"USD\",\"Amount\":3.5}}},"
                 + "{\"Status\":\"ClientError\",\"FeesEstimateIdentifier\":{\"IdType\":\"SellerSKU\",\"IdValue\":\"SKU-2\"},\"Error\":{\"Type\":\"Sender\",\"Code\":\"InvalidParameterValue\",\"Message\":\"Unknown SKU\",\"Detail\":[]}}]"));
-            var client = new AmazonSellingPartnerProductFeesClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).ProductFees;
 
             var results = await client.GetMyFeesEstimatesAsync(new[]
             {

@@ -15,7 +15,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 + "\"Offers\":[{\"BuyingPrice\":{\"ListingPrice\":{\"CurrencyCode\":\"USD\",\"Amount\":12.5}},\"RegularPrice\":{\"CurrencyCode\":\"USD\",\"Amount\":14},"
                 + "\"FulfillmentChannel\":\"AMAZON\",\"ItemCondition\":\"New\",\"ItemSubCondition\":\"New\",\"SellerSKU\":\"SKU-1\"}]}},"
                 + "{\"status\":\"ClientError\",\"ASIN\":\"B02\"}]}"));
-            var client = new AmazonSellingPartnerProductPricingClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).ProductPricing;
 
             var response = await client.GetPricingAsync("ATVPDKIKX0DER", ItemType.Asin, asins: new[] { "B01", "B02" },
                 itemCondition: ItemCondition2.New, offerType: OfferType2.B2C);

@@ -16,7 +16,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                     + "\"metaSchema\":{\"link\":{\"resource\":\"https://example.com/meta.json\",\"verb\":\"GET\"},\"checksum\":\"c2\"},"
                     + "\"requirements\":\"LISTING\",\"requirementsEnforced\":\"ENFORCED\",\"propertyGroups\":{\"offer\":{\"title\":\"Offer\",\"propertyNames\":[\"price\",\"quantity\"]}},"
                     + "\"locale\":\"en_US\",\"marketplaceIds\":[\"ATVPDKIKX0DER\"],\"productType\":\"LUGGAGE\",\"productTypeVersion\":{\"version\":\"V1\",\"latest\":true}}"));
-            var client = new AmazonSellingPartnerProductTypeDefinitionsClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).ProductTypeDefinitions;
 
             var found = await client.SearchDefinitionsProductTypesAsync(new[] { "ATVPDKIKX0DER" }, new[] { "bag", "travel" });
             var definition = await client.GetDefinitionsProductTypeAsync("LUGGAGE", new[] { "ATVPDKIKX0DER" },

@@ -17,7 +17,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                     + "{\"reportId\":\"R1\",\"reportType\":\"GET_MERCHANT_LISTINGS_ALL_DATA\",\"createdTime\":\"2026-12-02T08:00:00Z\",\"processingStatus\":\"IN_QUEUE\"},"
                     + "{\"reportId\":\"R2\",\"reportType\":\"GET_FLAT_FILE_OPEN_LISTINGS_DATA\",\"createdTime\":\"2026-12-03T09:30:00Z\",\"processingStatus\":\"DONE\",\"reportDocumentId\":\"D2\"}],"
                     + "\"nextToken\":\"next\"}"));
-            var client = new AmazonSellingPartnerReportsClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).Reports;
 
             var created = await client.CreateReportAsync(new CreateReportSpecification
             {

@@ -13,7 +13,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
             var standIn = StandInServer.Reset(("GET /service/v1/serviceJobs", 200, "{\"payload\":{\"totalResultSize\":2,\"jobs\":["
                 + "{\"serviceJobId\":\"J1\",\"serviceJobStatus\":\"NOT_SERVICED\",\"createTime\":\"2026-12-01T10:00:00Z\"},"
                 + "{\"serviceJobId\":\"J2\",\"serviceJobStatus\":\"COMPLETED\",\"createTime\":\"2026-12-02T10:00:00Z\"}]}}"));
-            var client = new AmazonSellingPartnerServicesClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).Services;
 
             var response = await client.GetServiceJobsAsync(new[] { "ATVPDKIKX0DER" }, serviceJobStatus: new[] { Anonymous.NOT_SERVICED, Anonymous.COMPLETED },
                 pageSize: 2, sortField: SortField.JOB_DATE, sortOrder: SortOrder.DESC);

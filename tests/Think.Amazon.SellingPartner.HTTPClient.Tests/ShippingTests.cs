@@ -13,7 +13,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
             var standIn = StandInServer.Reset(("POST /shipping/v1/rates", 200, "{\"payload\":{\"serviceRates\":["
                 + "{\"totalCharge\":{\"value\":7.5,\"unit\":\"USD\"},\"billableWeight\":{\"unit\":\"lb\",\"value\":2},\"serviceType\":\"Amazon Shipping Ground\",\"promise\":{}},"
                 + "{\"totalCharge\":{\"value\":12,\"unit\":\"USD\"},\"billableWeight\":{\"unit\":\"lb\",\"value\":2},\"serviceType\":\"Amazon Shipping Premium\",\"promise\":{}}]}}"));
-            var client = new AmazonSellingPartnerShippingClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).Shipping;
             var address = new Address { Name = "Jane", AddressLine1 = "1 Main St", City = "Seattle", StateOrRegion = "WA", PostalCode = "98101", CountryCode = "US" };
 
             var rates = await client.GetRatesAsync(new GetRatesRequest

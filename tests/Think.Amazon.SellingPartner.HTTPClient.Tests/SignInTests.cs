@@ -17,7 +17,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
         public async Task RequestsCarryIssuedTokensAndSignatureAndTokensAreFetchedOnce()
         {
             var standIn = StandInServer.Reset(("GET /reports/2021-06-30/reports/R1", 200, ReportJson));
-            var client = new AmazonSellingPartnerReportsClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).Reports;
 
             await client.GetReportAsync("R1");
             var report = await client.GetReportAsync("R1");
@@ -36,7 +36,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
         public async Task RefusedLwaGrantFailsTheCallBeforeAnyApiRequest()
         {
             var standIn = StandInServer.Reset(("GET /reports/2021-06-30/reports/R1", 200, ReportJson));
-            var client = new AmazonSellingPartnerReportsClient(StandInServer.Connection(refreshToken: "").BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection(refreshToken: "")).Reports;
 
             var error = await Assert.ThrowsAsync<ApiException>(() => client.GetReportAsync("R1"));
 

@@ -19,7 +19,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 ("GET /vendor/directFulfillment/orders/v1/purchaseOrders", 200, "{\"payload\":{\"pagination\":{\"nextToken\":\"n2\"},"
                     + "\"orders\":[{\"purchaseOrderNumber\":\"PO1\"},{\"purchaseOrderNumber\":\"PO2\"}]}}"),
                 ("POST /vendor/directFulfillment/orders/v1/acknowledgements", 202, "{\"payload\":{\"transactionId\":\"T1\"}}"));
-            var client = new AmazonSellingPartnerVendorDirectFulfillmentOrdersClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).VendorDirectFulfillmentOrders;
 
             var orders = await client.GetOrdersAsync(After, Before, status: Status.NEW, limit: 2, sortOrder: SortOrder.DESC);
             var acknowledged = await client.SubmitAcknowledgementAsync(new SubmitAcknowledgementRequest

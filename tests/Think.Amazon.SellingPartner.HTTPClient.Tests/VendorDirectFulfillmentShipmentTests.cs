@@ -17,7 +17,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
             var standIn = StandInServer.Reset(("GET /vendor/directFulfillment/shipping/v1/shippingLabels", 200, "{\"payload\":{\"shippingLabels\":["
                 + "{\"purchaseOrderNumber\":\"PO1\",\"sellingParty\":{\"partyId\":\"S\"},\"shipFromParty\":{\"partyId\":\"W\"},\"labelFormat\":\"PNG\",\"labelData\":[{\"content\":\"AAA\"}]},"
                 + "{\"purchaseOrderNumber\":\"PO2\",\"sellingParty\":{\"partyId\":\"S\"},\"shipFromParty\":{\"partyId\":\"W\"},\"labelFormat\":\"ZPL\",\"labelData\":[{\"content\":\"BBB\"},{\"content\":\"CCC\"}]}]}}"));
-            var client = new AmazonSellingPartnerVendorDirectFulfillmentShipmentClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).VendorDirectFulfillmentShipment;
 
             var labels = await client.GetShippingLabelsAsync(After, Before, shipFromPartyId: "W", sortOrder: SortOrder.ASC);
 

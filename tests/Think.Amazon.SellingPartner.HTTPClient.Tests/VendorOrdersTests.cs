@@ -18,7 +18,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 + "\"shipToParty\":{\"partyId\":\"FC\"},\"itemStatus\":[{\"itemSequenceNumber\":\"1\"},{\"itemSequenceNumber\":\"2\"}]},"
                 + "{\"purchaseOrderNumber\":\"PO2\",\"purchaseOrderStatus\":\"CLOSED\",\"purchaseOrderDate\":\"2026-12-02T00:00:00Z\",\"sellingParty\":{\"partyId\":\"S\"},"
                 + "\"shipToParty\":{\"partyId\":\"FC\"},\"itemStatus\":[]}]}}"));
-            var client = new AmazonSellingPartnerVendorOrdersClient(StandInServer.Connection().BuildHttpClient());
+            var client = new AmazonConnection(StandInServer.Connection()).VendorOrders;
 
             var statuses = await client.GetPurchaseOrdersStatusAsync(limit: 2, sortOrder: SortOrder2.ASC, createdAfter: After,
                 purchaseOrderStatus: PurchaseOrderStatus.OPEN, itemConfirmationStatus: ItemConfirmationStatus.ACCEPTED);
