@@ -80,6 +80,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Auth.HttpClient
             }
             var signature = Hex(HMACSHA256.HashData(key, Encoding.UTF8.GetBytes(stringToSign)));
 
+            request.Headers.Remove("Authorization");
             request.Headers.TryAddWithoutValidation("Authorization",
                 Algorithm + " Credential=" + accessKey + "/" + scope + ", SignedHeaders=" + signedHeaders + ", Signature=" + signature);
         }
