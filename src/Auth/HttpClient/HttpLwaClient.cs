@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
@@ -59,8 +58,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Auth.HttpClient
                         if (!response.IsSuccessStatusCode)
                         {
                             var status = (int)response.StatusCode;
-                            throw new ApiException("The LWA token request failed (" + status + ").", status, body,
-                                response.Headers.ToDictionary(header => header.Key, header => header.Value));
+                            throw new ApiException("The LWA token request failed (" + status + ").", status, body, ApiRequest.HeadersOf(response));
                         }
 
                         var token = JObject.Parse(body);
