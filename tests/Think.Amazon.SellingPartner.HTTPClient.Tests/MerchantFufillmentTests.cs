@@ -9,7 +9,8 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
     {
         private const string Services = "{\"payload\":{\"ShippingServiceList\":[" + "{\"ShippingServiceName\":\"Ground\",\"CarrierName\":\"UPS\",\"ShippingServiceId\":\"UPS_GND\","
             + "\"ShippingServiceOfferId\":\"O1\",\"ShipDate\":\"2026-12-14T00:00:00Z\",\"Rate\":{\"CurrencyCode\":\"USD\",\"Amount\":7.5},"
-            + "\"ShippingServiceOptions\":{\"DeliveryExperience\":\"NoTracking\",\"CarrierWillPickUp\":false},\"RequiresAdditionalSellerInputs\":false},"
+            + "\"ShippingServiceOptions\":{\"DeliveryExperience\":\"NoTracking\",\"CarrierWillPickUp\":false},\"RequiresAdditionalSellerInputs\":false,"
+            + "\"AvailableFormatOptionsForLabel\":[{\"IncludePackingSlipWithLabel\":true,\"LabelFormat\":\"PDF\"},{\"IncludePackingSlipWithLabel\":false,\"LabelFormat\":\"ZPL203\"}]},"
             + "{\"ShippingServiceName\":\"Priority\",\"CarrierName\":\"USPS\",\"ShippingServiceId\":\"USPS_PTP_PRI\","
             + "\"ShippingServiceOfferId\":\"O2\",\"ShipDate\":\"2026-12-14T00:00:00Z\",\"Rate\":{\"CurrencyCode\":\"USD\",\"Amount\":9.25},"
             + "\"ShippingServiceOptions\":{\"DeliveryExperience\":\"NoTracking\",\"CarrierWillPickUp\":false},\"RequiresAdditionalSellerInputs\":true}]}}";
@@ -43,6 +44,9 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 + "\"ShippingServiceOptions\":{\"DeliveryExperience\":\"NoTracking\",\"CarrierWillPickUp\":false}}}", sent[1].Body);
             Assert.Equal(new[] { "UPS_GND", "USPS_PTP_PRI" }, old.Payload.ShippingServiceList.Select(service => service.ShippingServiceId));
             Assert.Equal(9.25, current.Payload.ShippingServiceList.Last().Rate.Amount);
+            var formats = current.Payload.ShippingServiceList.First().AvailableFormatOptionsForLabel;
+            Assert.Equal(new LabelFormat?[] { LabelFormat.PDF, LabelFormat.ZPL203 }, formats.Select(option => option.LabelFormat));
+            Assert.Equal(new bool?[] { true, false }, formats.Select(option => option.IncludePackingSlipWithLabel));
         }
     }
 }

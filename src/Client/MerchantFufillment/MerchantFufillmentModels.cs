@@ -42,7 +42,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.MerchantFufillment
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
-    public class AvailableFormatOptionsForLabel
+    public class AvailableFormatOptionsForLabel : System.Collections.ObjectModel.Collection<LabelFormatOption>
     {
     }
 
@@ -303,6 +303,17 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.MerchantFufillment
 
         [EnumMember(Value = @"LQHazmat")]
         LQHazmat = 1,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class LabelFormatOption
+    {
+        [JsonProperty("IncludePackingSlipWithLabel", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public bool? IncludePackingSlipWithLabel { get; set; }
+
+        [JsonProperty("LabelFormat", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonConverter(typeof(StringEnumConverter))]
+        public LabelFormat? LabelFormat { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
