@@ -22,7 +22,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
             Assert.Equal("GET /service/v1/serviceJobs?marketplaceIds=ATVPDKIKX0DER&serviceJobStatus=NOT_SERVICED,COMPLETED&pageSize=2&sortField=JOB_DATE&sortOrder=DESC",
                 sent.Method + " " + sent.PathAndQuery);
             Assert.Equal(new[] { "J1", "J2" }, response.Payload.Jobs.Select(job => job.ServiceJobId));
-            Assert.Equal(ServiceJobServiceJobStatus.COMPLETED, response.Payload.Jobs.Last().ServiceJobStatus);
+            Assert.Equal(ServiceJobStatus.COMPLETED, response.Payload.Jobs.Last().ServiceJobStatus);
         }
     }
 }

@@ -114,7 +114,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Services
 
         [JsonProperty("serviceJobStatus", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [JsonConverter(typeof(StringEnumConverter))]
-        public ServiceJobServiceJobStatus? ServiceJobStatus { get; set; }
+        public ServiceJobStatus? ServiceJobStatus { get; set; }
 
         [JsonProperty("scopeOfWork", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public ScopeOfWork ScopeOfWork { get; set; }
@@ -186,31 +186,6 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Services
         [JsonProperty("errorLevel", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [JsonConverter(typeof(StringEnumConverter))]
         public ErrorErrorLevel? ErrorLevel { get; set; }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
-    public enum ServiceJobServiceJobStatus
-    {
-        [EnumMember(Value = @"NOT_SERVICED")]
-        NOT_SERVICED = 0,
-
-        [EnumMember(Value = @"CANCELLED")]
-        CANCELLED = 1,
-
-        [EnumMember(Value = @"COMPLETED")]
-        COMPLETED = 2,
-
-        [EnumMember(Value = @"PENDING_SCHEDULE")]
-        PENDING_SCHEDULE = 3,
-
-        [EnumMember(Value = @"NOT_FULFILLABLE")]
-        NOT_FULFILLABLE = 4,
-
-        [EnumMember(Value = @"HOLD")]
-        HOLD = 5,
-
-        [EnumMember(Value = @"PAYMENT_DECLINED")]
-        PAYMENT_DECLINED = 6,
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
