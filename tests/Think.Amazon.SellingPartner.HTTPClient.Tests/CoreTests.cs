@@ -1,7 +1,14 @@
+using System;
 using System.Threading.Tasks;
 using Amazon;
-using Think.Amazon.SellingPartner.HTTPClient.Client.Reports;
+using Think.Amazon.SellingPartner.HTTPClient.Client.Messaging;
+using Think.Amazon.SellingPartner.HTTPClient.Client.Notifications;
+using Think.Amazon.SellingPartner.HTTPClient.Client.Orders;
+using Think.Amazon.SellingPartner.HTTPClient.Client.ProductFees;
+using Think.Amazon.SellingPartner.HTTPClient.Client.ProductPricing;
+using Think.Amazon.SellingPartner.HTTPClient.Client.ProductTypeDefinitions;
 using Think.Amazon.SellingPartner.HTTPClient.Core;
+using Think.Amazon.SellingPartner.HTTPClient.Vendor;
 using Xunit;
 
 namespace Think.Amazon.SellingPartner.HTTPClient.Tests
@@ -16,6 +23,31 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
             var client = new AmazonConnection(StandInServer.Connection()).Reports;
 
             var error = await Assert.ThrowsAsync<ApiException>(() => client.GetReportAsync("bad"));
+
+            Assert.Equal(400, error.StatusCode);
+            Assert.Equal(errors, error.Response);
+        }
+
+        [Fact]
+        public async Task EachAreaThrowsTheExceptionItsInterfaceNames()
+        {
+            await AssertAreaThrows<OrdersException>("GET /orders/v0/orders/bad", connection => connection.Orders.GetOrderAsync("bad"));
+            await AssertAreaThrows<MessagingException>("GET /messaging/v1/orders/bad", connection => connection.Messaging.GetMessagingActionsForOrderAsync("bad", new[] { "ATVPDKIKX0DER" }));
+            await AssertAreaThrows<NotificationsException>("GET /notifications/v1/destinations", connection => connection.NotificationsClient.GetDestinationsAsync());
+            await AssertAreaThrows<ProductFeesException>("POST /products/fees/v0/feesEstimate", connection => connection.ProductFees.GetMyFeesEstimatesAsync(new FeesEstimateByIdRequest[0]));
+            await AssertAreaThrows<ProductPricingException>("GET /products/pricing/v0/price", connection => connection.ProductPricing.GetPricingAsync("ATVPDKIKX0DER", ItemType.Asin, new[] { "B01" }));
+            await AssertAreaThrows<ProductTypeDefinitionsException>("GET /definitions/2020-09-01/productTypes", connection => connection.ProductTypeDefinitions.SearchDefinitionsProductTypesAsync(new[] { "ATVPDKIKX0DER" }));
+            await AssertAreaThrows<ClientException>("GET /vendor/orders/v1/purchaseOrders/bad", connection => connection.VendorOrders.GetPurchaseOrderAsync("bad"));
+            await AssertAreaThrows<ClientException>("GET /vendor/directFulfillment/orders/v1/purchaseOrders/bad", connection => connection.VendorDirectFulfillmentOrders.GetOrderAsync("bad"));
+            await AssertAreaThrows<ClientException>("GET /vendor/directFulfillment/shipping/v1/shippingLabels/bad", connection => connection.VendorDirectFulfillmentShipment.GetShippingLabelAsync("bad"));
+        }
+
+        private static async Task AssertAreaThrows<TException>(string route, Func<AmazonConnection, Task> call) where TException : ApiException
+        {
+            const string errors = "{\"errors\":[{\"code\":\"InvalidInput\",\"message\":\"Invalid input.\"}]}";
+            StandInServer.Reset((route, 400, errors));
+
+            var error = await Assert.ThrowsAsync<TException>(() => call(new AmazonConnection(StandInServer.Connection())));
 
             Assert.Equal(400, error.StatusCode);
             Assert.Equal(errors, error.Response);

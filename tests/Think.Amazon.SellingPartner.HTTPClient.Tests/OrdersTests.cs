@@ -32,17 +32,5 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
             Assert.Equal("2026-12-10T00:00:00Z", response.Payload.CreatedBefore);
         }
 
-        [Fact]
-        public async Task ServerErrorFromGetOrderSurfacesAsOrdersException()
-        {
-            const string errors = "{\"errors\":[{\"code\":\"InvalidInput\",\"message\":\"Invalid order id.\"}]}";
-            StandInServer.Reset(("GET /orders/v0/orders/bad", 400, errors));
-            var client = new AmazonConnection(StandInServer.Connection()).Orders;
-
-            var error = await Assert.ThrowsAsync<OrdersException>(() => client.GetOrderAsync("bad"));
-
-            Assert.Equal(400, error.StatusCode);
-            Assert.Equal(errors, error.Response);
-        }
     }
 }

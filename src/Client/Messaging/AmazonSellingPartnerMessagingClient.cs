@@ -14,9 +14,16 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
             _httpClient = httpClient;
         }
 
+        /// <summary>A request through the shared path that throws MessagingException on a status other than success.</summary>
+        private ApiRequest Request(System.Net.Http.HttpMethod method, string path)
+        {
+            return new ApiRequest(_httpClient, method, path)
+                .Throws((message, status, body, headers) => new MessagingException(message, status, body, headers));
+        }
+
         public System.Threading.Tasks.Task<GetMessagingActionsForOrderResponse> GetMessagingActionsForOrderAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "messaging/v1/orders/{amazonOrderId}")
+            return Request(System.Net.Http.HttpMethod.Get, "messaging/v1/orders/{amazonOrderId}")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .SendAsync<GetMessagingActionsForOrderResponse>(cancellationToken);
@@ -24,7 +31,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
 
         public System.Threading.Tasks.Task<CreateConfirmCustomizationDetailsResponse> ConfirmCustomizationDetailsAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, CreateConfirmCustomizationDetailsRequest body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/confirmCustomizationDetails")
+            return Request(System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/confirmCustomizationDetails")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .Body(body)
@@ -33,7 +40,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
 
         public System.Threading.Tasks.Task<CreateConfirmDeliveryDetailsResponse> CreateConfirmDeliveryDetailsAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, CreateConfirmDeliveryDetailsRequest body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/confirmDeliveryDetails")
+            return Request(System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/confirmDeliveryDetails")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .Body(body)
@@ -42,7 +49,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
 
         public System.Threading.Tasks.Task<CreateLegalDisclosureResponse> CreateLegalDisclosureAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, CreateLegalDisclosureRequest body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/legalDisclosure")
+            return Request(System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/legalDisclosure")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .Body(body)
@@ -51,7 +58,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
 
         public System.Threading.Tasks.Task<CreateNegativeFeedbackRemovalResponse> CreateNegativeFeedbackRemovalAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/negativeFeedbackRemoval")
+            return Request(System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/negativeFeedbackRemoval")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .SendAsync<CreateNegativeFeedbackRemovalResponse>(cancellationToken);
@@ -59,7 +66,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
 
         public System.Threading.Tasks.Task<CreateConfirmOrderDetailsResponse> CreateConfirmOrderDetailsAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, CreateConfirmOrderDetailsRequest body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/confirmOrderDetails")
+            return Request(System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/confirmOrderDetails")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .Body(body)
@@ -68,7 +75,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
 
         public System.Threading.Tasks.Task<CreateConfirmServiceDetailsResponse> CreateConfirmServiceDetailsAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, CreateConfirmServiceDetailsRequest body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/confirmServiceDetails")
+            return Request(System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/confirmServiceDetails")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .Body(body)
@@ -77,7 +84,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
 
         public System.Threading.Tasks.Task<CreateAmazonMotorsResponse> CreateAmazonMotorsAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, CreateAmazonMotorsRequest body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/amazonMotors")
+            return Request(System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/amazonMotors")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .Body(body)
@@ -86,7 +93,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
 
         public System.Threading.Tasks.Task<CreateWarrantyResponse> CreateWarrantyAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, CreateWarrantyRequest body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/warranty")
+            return Request(System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/warranty")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .Body(body)
@@ -95,7 +102,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
 
         public System.Threading.Tasks.Task<GetAttributesResponse> GetAttributesAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "messaging/v1/orders/{amazonOrderId}/attributes")
+            return Request(System.Net.Http.HttpMethod.Get, "messaging/v1/orders/{amazonOrderId}/attributes")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .SendAsync<GetAttributesResponse>(cancellationToken);
@@ -103,7 +110,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
 
         public System.Threading.Tasks.Task<CreateDigitalAccessKeyResponse> CreateDigitalAccessKeyAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, CreateDigitalAccessKeyRequest body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/digitalAccessKey")
+            return Request(System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/digitalAccessKey")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .Body(body)
@@ -112,7 +119,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Messaging
 
         public System.Threading.Tasks.Task<CreateUnexpectedProblemResponse> CreateUnexpectedProblemAsync(string amazonOrderId, System.Collections.Generic.IEnumerable<string> marketplaceIds, CreateUnexpectedProblemRequest body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/unexpectedProblem")
+            return Request(System.Net.Http.HttpMethod.Post, "messaging/v1/orders/{amazonOrderId}/messages/unexpectedProblem")
                 .Path("amazonOrderId", amazonOrderId)
                 .Query("marketplaceIds", marketplaceIds)
                 .Body(body)

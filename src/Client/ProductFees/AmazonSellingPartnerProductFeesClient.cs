@@ -14,9 +14,16 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ProductFees
             _httpClient = httpClient;
         }
 
+        /// <summary>A request through the shared path that throws ProductFeesException on a status other than success.</summary>
+        private ApiRequest Request(System.Net.Http.HttpMethod method, string path)
+        {
+            return new ApiRequest(_httpClient, method, path)
+                .Throws((message, status, body, headers) => new ProductFeesException(message, status, body, headers));
+        }
+
         public System.Threading.Tasks.Task<GetMyFeesEstimateResponse> GetMyFeesEstimateForSKUAsync(GetMyFeesEstimateRequest body, string sellerSKU, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "products/fees/v0/listings/{SellerSKU}/feesEstimate")
+            return Request(System.Net.Http.HttpMethod.Post, "products/fees/v0/listings/{SellerSKU}/feesEstimate")
                 .Path("SellerSKU", sellerSKU)
                 .Body(body)
                 .SendAsync<GetMyFeesEstimateResponse>(cancellationToken);
@@ -24,7 +31,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ProductFees
 
         public System.Threading.Tasks.Task<GetMyFeesEstimateResponse> GetMyFeesEstimateForASINAsync(GetMyFeesEstimateRequest body, string asin, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "products/fees/v0/items/{Asin}/feesEstimate")
+            return Request(System.Net.Http.HttpMethod.Post, "products/fees/v0/items/{Asin}/feesEstimate")
                 .Path("Asin", asin)
                 .Body(body)
                 .SendAsync<GetMyFeesEstimateResponse>(cancellationToken);
@@ -32,7 +39,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.ProductFees
 
         public System.Threading.Tasks.Task<System.Collections.Generic.ICollection<FeesEstimateResult>> GetMyFeesEstimatesAsync(System.Collections.Generic.IEnumerable<FeesEstimateByIdRequest> body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "products/fees/v0/feesEstimate")
+            return Request(System.Net.Http.HttpMethod.Post, "products/fees/v0/feesEstimate")
                 .Body(body)
                 .SendAsync<System.Collections.Generic.ICollection<FeesEstimateResult>>(cancellationToken);
         }

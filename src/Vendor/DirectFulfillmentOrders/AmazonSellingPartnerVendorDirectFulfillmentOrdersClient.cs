@@ -14,9 +14,16 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Vendor.DirectFulfillmentOrders
             _httpClient = httpClient;
         }
 
+        /// <summary>A request through the shared path that throws ClientException on a status other than success.</summary>
+        private ApiRequest Request(System.Net.Http.HttpMethod method, string path)
+        {
+            return new ApiRequest(_httpClient, method, path)
+                .Throws((message, status, body, headers) => new ClientException(message, status, body, headers));
+        }
+
         public System.Threading.Tasks.Task<GetOrdersResponse> GetOrdersAsync(System.DateTime createdAfter, System.DateTime createdBefore, string shipFromPartyId = null, Status? status = null, long? limit = null, SortOrder? sortOrder = null, string nextToken = null, string includeDetails = null, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "vendor/directFulfillment/orders/v1/purchaseOrders")
+            return Request(System.Net.Http.HttpMethod.Get, "vendor/directFulfillment/orders/v1/purchaseOrders")
                 .Query("createdAfter", createdAfter)
                 .Query("createdBefore", createdBefore)
                 .Query("shipFromPartyId", shipFromPartyId)
@@ -30,14 +37,14 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Vendor.DirectFulfillmentOrders
 
         public System.Threading.Tasks.Task<GetOrderResponse> GetOrderAsync(string purchaseOrderNumber, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Get, "vendor/directFulfillment/orders/v1/purchaseOrders/{purchaseOrderNumber}")
+            return Request(System.Net.Http.HttpMethod.Get, "vendor/directFulfillment/orders/v1/purchaseOrders/{purchaseOrderNumber}")
                 .Path("purchaseOrderNumber", purchaseOrderNumber)
                 .SendAsync<GetOrderResponse>(cancellationToken);
         }
 
         public System.Threading.Tasks.Task<SubmitAcknowledgementResponse> SubmitAcknowledgementAsync(SubmitAcknowledgementRequest body, System.Threading.CancellationToken cancellationToken = default)
         {
-            return new ApiRequest(_httpClient, System.Net.Http.HttpMethod.Post, "vendor/directFulfillment/orders/v1/acknowledgements")
+            return Request(System.Net.Http.HttpMethod.Post, "vendor/directFulfillment/orders/v1/acknowledgements")
                 .Body(body)
                 .SendAsync<SubmitAcknowledgementResponse>(cancellationToken);
         }
