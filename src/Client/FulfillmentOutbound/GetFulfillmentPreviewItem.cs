@@ -23,7 +23,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentOutbound {
         /// <summary>
         /// An amount of money, including units in the form of currency code.
         /// </summary>
-        [JsonProperty("perUnitDeclaredValue", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("perUnitDeclaredValue", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
         public Money PerUnitDeclaredValue { get; set; }
 
         /// <summary>

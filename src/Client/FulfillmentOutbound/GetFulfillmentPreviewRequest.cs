@@ -8,7 +8,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentOutbound {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public class GetFulfillmentPreviewRequest
     {
-        [JsonProperty("marketplaceId", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("marketplaceId", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
         public string MarketplaceId { get; set; }
 
         [JsonProperty("address", Required = Required.Always)]
@@ -22,16 +22,16 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentOutbound {
         /// <summary>
         /// List of shipping speed category that you want to include in the response. The shipping speed categories must be enabled for the account.
         /// </summary>
-        [JsonProperty("shippingSpeedCategories", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore, ItemConverterType = typeof(StringEnumConverter))]
+        [JsonProperty("shippingSpeedCategories", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore, ItemConverterType = typeof(StringEnumConverter))]
         public ShippingSpeedCategoryList ShippingSpeedCategories { get; set; }
 
-        [JsonProperty("includeCODFulfillmentPreview", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("includeCODFulfillmentPreview", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
         public bool? IncludeCODFulfillmentPreview { get; set; }
 
-        [JsonProperty("includeDeliveryWindows", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("includeDeliveryWindows", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
         public bool? IncludeDeliveryWindows { get; set; }
 
-        [JsonProperty("featureConstraints", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("featureConstraints", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
         public ICollection<FeatureSettings> FeatureConstraints { get; set; }
 
 
