@@ -8,8 +8,8 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Core
     /// </summary>
     public class ApiException : Exception
     {
-        public ApiException(string message, int statusCode, string response, IReadOnlyDictionary<string, IEnumerable<string>> headers, Exception innerException = null)
-            : base(message + "\n\nStatus: " + statusCode + "\nResponse: \n" + response, innerException)
+        public ApiException(string message, int statusCode, string response, IReadOnlyDictionary<string, IEnumerable<string>> headers)
+            : base(message + "\n\nStatus: " + statusCode + "\nResponse: \n" + response)
         {
             StatusCode = statusCode;
             Response = response;

@@ -65,14 +65,13 @@ namespace SpApiStandIn
             lock (_requests) _requests.Clear();
         }
 
-        /// <summary>Reads a route file: {"GET /path": {"status": 200, "body": {...}, "contentType": "..."}, ...}; contentType is optional.</summary>
+        /// <summary>Reads a route file: {"GET /path": {"status": 200, "body": {...}}, ...}.</summary>
         public void LoadRoutes(string json)
         {
             using var document = System.Text.Json.JsonDocument.Parse(json);
             foreach (var route in document.RootElement.EnumerateObject())
             {
-                var contentType = route.Value.TryGetProperty("contentType", out var type) ? type.GetString() : "application/json";
-                Routes[route.Name] = new Route(route.Value.GetProperty("status").GetInt32(), route.Value.GetProperty("body").GetRawText(), contentType);
+                Routes[route.Name] = new Route(route.Value.GetProperty("status").GetInt32(), route.Value.GetProperty("body").GetRawText());
             }
         }
 

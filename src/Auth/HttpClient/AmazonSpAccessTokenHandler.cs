@@ -20,7 +20,6 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Auth.HttpClient
         protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {
             var accessToken = await _lwaClient.GetAccessTokenAsync(cancellationToken).ConfigureAwait(false);
-            request.Headers.Remove("x-amz-access-token");
             request.Headers.TryAddWithoutValidation("x-amz-access-token", accessToken);
             return await base.SendAsync(request, cancellationToken).ConfigureAwait(false);
         }

@@ -29,7 +29,6 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Auth.HttpClient
         protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {
             var credentials = await _credentialResolver.GetCredentialsAsync(cancellationToken).ConfigureAwait(false);
-            request.Headers.Remove("x-amz-security-token");
             request.Headers.TryAddWithoutValidation("x-amz-security-token", credentials.Token);
             await SignAsync(request, credentials.AccessKey, credentials.SecretKey, _credentialResolver.RegionEndpoint.SystemName, "execute-api", DateTime.UtcNow).ConfigureAwait(false);
             return await base.SendAsync(request, cancellationToken).ConfigureAwait(false);
@@ -42,7 +41,6 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Auth.HttpClient
         {
             var amzDate = utcNow.ToString("yyyyMMdd'T'HHmmss'Z'", CultureInfo.InvariantCulture);
             var date = amzDate.Substring(0, 8);
-            request.Headers.Remove("x-amz-date");
             request.Headers.TryAddWithoutValidation("x-amz-date", amzDate);
 
             var uri = request.RequestUri;
@@ -80,7 +78,6 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Auth.HttpClient
             }
             var signature = Hex(HMACSHA256.HashData(key, Encoding.UTF8.GetBytes(stringToSign)));
 
-            request.Headers.Remove("Authorization");
             request.Headers.TryAddWithoutValidation("Authorization",
                 Algorithm + " Credential=" + accessKey + "/" + scope + ", SignedHeaders=" + signedHeaders + ", Signature=" + signature);
         }

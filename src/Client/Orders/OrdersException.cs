@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Think.Amazon.SellingPartner.HTTPClient.Core;
 
@@ -9,8 +8,8 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.Orders
     /// </summary>
     public class OrdersException : ApiException
     {
-        public OrdersException(string message, int statusCode, string response, IReadOnlyDictionary<string, IEnumerable<string>> headers, Exception innerException = null)
-            : base(message, statusCode, response, headers, innerException)
+        public OrdersException(string message, int statusCode, string response, IReadOnlyDictionary<string, IEnumerable<string>> headers)
+            : base(message, statusCode, response, headers)
         {
         }
     }
