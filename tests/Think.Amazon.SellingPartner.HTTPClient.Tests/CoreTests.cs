@@ -26,6 +26,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
 
             Assert.Equal(400, error.StatusCode);
             Assert.Equal(errors, error.Response);
+            Assert.Equal("application/json", Assert.Single(error.Headers["Content-Type"]));
         }
 
         [Fact]

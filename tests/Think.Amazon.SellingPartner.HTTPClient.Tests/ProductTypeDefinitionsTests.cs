@@ -23,10 +23,10 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 requirements: Requirements.LISTING, requirementsEnforced: RequirementsEnforced.ENFORCED, locale: Locale.En_US);
 
             var sent = standIn.ApiRequests();
-            Assert.Equal("/definitions/2020-09-01/productTypes?marketplaceIds=ATVPDKIKX0DER&keywords=bag,travel", sent[0].PathAndQuery);
+            Assert.Equal("GET /definitions/2020-09-01/productTypes?marketplaceIds=ATVPDKIKX0DER&keywords=bag,travel", sent[0].Method + " " + sent[0].PathAndQuery);
             Assert.Equal(new[] { "LUGGAGE", "BACKPACK" }, found.ProductTypes.Select(type => type.Name));
-            Assert.Equal("/definitions/2020-09-01/productTypes/LUGGAGE?marketplaceIds=ATVPDKIKX0DER&requirements=LISTING&requirementsEnforced=ENFORCED&locale=en_US",
-                sent[1].PathAndQuery);
+            Assert.Equal("GET /definitions/2020-09-01/productTypes/LUGGAGE?marketplaceIds=ATVPDKIKX0DER&requirements=LISTING&requirementsEnforced=ENFORCED&locale=en_US",
+                sent[1].Method + " " + sent[1].PathAndQuery);
             Assert.Equal(new[] { "price", "quantity" }, definition.PropertyGroups["offer"].PropertyNames);
             Assert.True(definition.ProductTypeVersion.Latest);
         }

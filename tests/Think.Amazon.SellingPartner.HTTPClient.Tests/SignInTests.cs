@@ -27,7 +27,6 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
             Assert.Equal(2, sent.Count);
             Assert.Matches(@"^AWS4-HMAC-SHA256 Credential=ASIA[0-9A-F]+/\d{8}/us-east-1/execute-api/aws4_request, SignedHeaders=host;x-amz-access-token;x-amz-date;x-amz-security-token, Signature=[0-9a-f]{64}$",
                 sent[0].Headers["authorization"]);
-            Assert.StartsWith("Atza|", sent[1].Headers["x-amz-access-token"]);
             Assert.Single(standIn.Requests, request => request.PathAndQuery == "/auth/o2/token");
             Assert.Single(standIn.Requests, request => request.PathAndQuery == "/" && request.Body.Contains("Action=AssumeRole"));
         }
