@@ -32,5 +32,21 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Tests
                 sent[1].Method + " " + sent[1].PathAndQuery);
             Assert.Equal(new DateTime(2026, 12, 22), confirmed.Payload.ConfirmedFulfillableDate);
         }
+
+        [Fact]
+        public async Task ReadsPrepInstructionsBeyondTheFirstSix()
+        {
+            var standIn = StandInServer.Reset(("GET /fba/inbound/v0/prepInstructions", 200, "{\"payload\":{\"SKUPrepInstructionsList\":["
+                + "{\"SellerSKU\":\"SKU1\",\"PrepInstructionList\":[\"Labeling\",\"Boxing\"]},{\"SellerSKU\":\"SKU2\",\"PrepInstructionList\":[\"NoPrep\"]}]}}"));
+            var client = new AmazonConnection(StandInServer.Connection()).FulfillmentInbound;
+
+            var response = await client.GetPrepInstructionsAsync("US", new[] { "SKU1", "SKU2" });
+
+            var sent = Assert.Single(standIn.ApiRequests());
+            Assert.Equal("/fba/inbound/v0/prepInstructions?ShipToCountryCode=US&SellerSKUList=SKU1,SKU2", sent.PathAndQuery);
+            var skus = response.Payload.SKUPrepInstructionsList;
+            Assert.Equal(new[] { PrepInstruction.Labeling, PrepInstruction.Boxing }, skus.First().PrepInstructionList);
+            Assert.Equal(PrepInstruction.NoPrep, Assert.Single(skus.Last().PrepInstructionList));
+        }
     }
 }

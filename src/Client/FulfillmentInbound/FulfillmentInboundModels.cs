@@ -195,6 +195,33 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.FulfillmentInbound
         [System.Runtime.Serialization.EnumMember(Value = @"HangGarment")]
         HangGarment = 5,
     
+        [System.Runtime.Serialization.EnumMember(Value = @"SetCreation")]
+        SetCreation = 6,
+    
+        [System.Runtime.Serialization.EnumMember(Value = @"Boxing")]
+        Boxing = 7,
+    
+        [System.Runtime.Serialization.EnumMember(Value = @"RemoveFromHanger")]
+        RemoveFromHanger = 8,
+    
+        [System.Runtime.Serialization.EnumMember(Value = @"Debundle")]
+        Debundle = 9,
+    
+        [System.Runtime.Serialization.EnumMember(Value = @"SuffocationStickering")]
+        SuffocationStickering = 10,
+    
+        [System.Runtime.Serialization.EnumMember(Value = @"CapSealing")]
+        CapSealing = 11,
+    
+        [System.Runtime.Serialization.EnumMember(Value = @"SetStickering")]
+        SetStickering = 12,
+    
+        [System.Runtime.Serialization.EnumMember(Value = @"BlankStickering")]
+        BlankStickering = 13,
+    
+        [System.Runtime.Serialization.EnumMember(Value = @"NoPrep")]
+        NoPrep = 14,
+    
     }
     
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
