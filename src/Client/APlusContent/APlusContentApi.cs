@@ -29,7 +29,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.APlusContent
     {
         
         [JsonProperty("nextPageToken", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        [StringLength(2147483647, MinimumLength=1)]
+        [StringLength(int.MaxValue, MinimumLength=1)]
         public string NextPageToken { get; set; }
         
         
@@ -53,7 +53,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.APlusContent
         
         [JsonProperty("contentReferenceKey", Required = Newtonsoft.Json.Required.Always)]
         [Required(AllowEmptyStrings=true)]
-        [StringLength(2147483647, MinimumLength=1)]
+        [StringLength(int.MaxValue, MinimumLength=1)]
         public string ContentReferenceKey { get; set; }
         
         
@@ -77,7 +77,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.APlusContent
         
         [JsonProperty("marketplaceId", Required = Newtonsoft.Json.Required.Always)]
         [Required(AllowEmptyStrings=true)]
-        [StringLength(2147483647, MinimumLength=1)]
+        [StringLength(int.MaxValue, MinimumLength=1)]
         public string MarketplaceId { get; set; }
         
         [JsonProperty("name", Required = Newtonsoft.Json.Required.Always)]
@@ -111,22 +111,22 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.APlusContent
         
         [JsonProperty("asin", Required = Newtonsoft.Json.Required.Always)]
         [Required(AllowEmptyStrings=true)]
-        [StringLength(2147483647, MinimumLength=10)]
+        [StringLength(int.MaxValue, MinimumLength=10)]
         public string Asin { get; set; }
         
         [JsonProperty("badgeSet", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore, ItemConverterType=typeof(StringEnumConverter))]
         public AsinBadgeSet BadgeSet { get; set; }
         
         [JsonProperty("parent", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        [StringLength(2147483647, MinimumLength=10)]
+        [StringLength(int.MaxValue, MinimumLength=10)]
         public string Parent { get; set; }
         
         [JsonProperty("title", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        [StringLength(2147483647, MinimumLength=1)]
+        [StringLength(int.MaxValue, MinimumLength=1)]
         public string Title { get; set; }
         
         [JsonProperty("imageUrl", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        [StringLength(2147483647, MinimumLength=1)]
+        [StringLength(int.MaxValue, MinimumLength=1)]
         public string ImageUrl { get; set; }
         
         [JsonProperty("contentReferenceKeySet", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
@@ -149,17 +149,17 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.APlusContent
         
         [JsonProperty("marketplaceId", Required = Newtonsoft.Json.Required.Always)]
         [Required(AllowEmptyStrings=true)]
-        [StringLength(2147483647, MinimumLength=1)]
+        [StringLength(int.MaxValue, MinimumLength=1)]
         public string MarketplaceId { get; set; }
         
         [JsonProperty("locale", Required = Newtonsoft.Json.Required.Always)]
         [Required(AllowEmptyStrings=true)]
-        [StringLength(2147483647, MinimumLength=5)]
+        [StringLength(int.MaxValue, MinimumLength=5)]
         public string Locale { get; set; }
         
         [JsonProperty("asin", Required = Newtonsoft.Json.Required.Always)]
         [Required(AllowEmptyStrings=true)]
-        [StringLength(2147483647, MinimumLength=10)]
+        [StringLength(int.MaxValue, MinimumLength=10)]
         public string Asin { get; set; }
         
         [JsonProperty("contentType", Required = Newtonsoft.Json.Required.Always)]
@@ -168,12 +168,12 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.APlusContent
         public ContentType ContentType { get; set; }
         
         [JsonProperty("contentSubType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        [StringLength(2147483647, MinimumLength=1)]
+        [StringLength(int.MaxValue, MinimumLength=1)]
         public string ContentSubType { get; set; }
         
         [JsonProperty("contentReferenceKey", Required = Newtonsoft.Json.Required.Always)]
         [Required(AllowEmptyStrings=true)]
-        [StringLength(2147483647, MinimumLength=1)]
+        [StringLength(int.MaxValue, MinimumLength=1)]
         public string ContentReferenceKey { get; set; }
         
         
@@ -283,7 +283,7 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.APlusContent
         
         [JsonProperty("contentReferenceKey", Required = Newtonsoft.Json.Required.Always)]
         [Required(AllowEmptyStrings=true)]
-        [StringLength(2147483647, MinimumLength=1)]
+        [StringLength(int.MaxValue, MinimumLength=1)]
         public string ContentReferenceKey { get; set; }
         
         [JsonProperty("contentMetadata", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
@@ -324,12 +324,12 @@ namespace Think.Amazon.SellingPartner.HTTPClient.Client.APlusContent
         public ContentType ContentType { get; set; }
         
         [JsonProperty("contentSubType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        [StringLength(2147483647, MinimumLength=1)]
+        [StringLength(int.MaxValue, MinimumLength=1)]
         public string ContentSubType { get; set; }
         
         [JsonProperty("locale", Required = Newtonsoft.Json.Required.Always)]
         [Required(AllowEmptyStrings=true)]
-        [StringLength(2147483647, MinimumLength=5)]
+        [StringLength(int.MaxValue, MinimumLength=5)]
         public string Locale { get; set; }
         
         
