@@ -38,16 +38,16 @@ namespace Think.Amazon.SellingPartner.HTTPClient
         /// </summary>
         public static AmazonMarketplace GetMarketPlaceByID(string marketplaceId)
         {
-            foreach (FieldInfo _fi in typeof(AmazonMarketplace).GetFields(BindingFlags.Static | BindingFlags.Public))
+            foreach (FieldInfo field in typeof(AmazonMarketplace).GetFields(BindingFlags.Static | BindingFlags.Public))
             {
                 // Filters by declared field type so that other public static fields of different
                 // types are skipped, not cast.
-                if (_fi.FieldType == typeof(AmazonMarketplace))
+                if (field.FieldType == typeof(AmazonMarketplace))
                 {
-                    var _value = _fi.GetValue(null) as AmazonMarketplace;
-                    if (_value != null && _value.MarketplaceId == marketplaceId)
+                    var marketplace = field.GetValue(null) as AmazonMarketplace;
+                    if (marketplace != null && marketplace.MarketplaceId == marketplaceId)
                     {
-                        return _value;
+                        return marketplace;
                     }
                 }
             }
@@ -61,14 +61,14 @@ namespace Think.Amazon.SellingPartner.HTTPClient
         /// </summary>
         public static global::Amazon.RegionEndpoint GetRegionEndpointBySystemName(string awsRegion)
         {
-            foreach (FieldInfo _fi in typeof(global::Amazon.RegionEndpoint).GetFields(BindingFlags.Static | BindingFlags.Public))
+            foreach (FieldInfo field in typeof(global::Amazon.RegionEndpoint).GetFields(BindingFlags.Static | BindingFlags.Public))
             {
-                if (_fi.FieldType == typeof(global::Amazon.RegionEndpoint))
+                if (field.FieldType == typeof(global::Amazon.RegionEndpoint))
                 {
-                    var _value = _fi.GetValue(null) as global::Amazon.RegionEndpoint;
-                    if (_value != null && _value.SystemName == awsRegion)
+                    var regionEndpoint = field.GetValue(null) as global::Amazon.RegionEndpoint;
+                    if (regionEndpoint != null && regionEndpoint.SystemName == awsRegion)
                     {
-                        return _value;
+                        return regionEndpoint;
                     }
                 }
             }
@@ -85,14 +85,14 @@ namespace Think.Amazon.SellingPartner.HTTPClient
         /// </summary>
         public static AmazonSpApiEndpoint GetAmazonSpApiEndpointByAwsRegion(string awsRegion)
         {
-            foreach (FieldInfo _fi in typeof(AmazonSpApiEndpoint).GetFields(BindingFlags.Static | BindingFlags.Public))
+            foreach (FieldInfo field in typeof(AmazonSpApiEndpoint).GetFields(BindingFlags.Static | BindingFlags.Public))
             {
-                if (_fi.FieldType == typeof(AmazonSpApiEndpoint))
+                if (field.FieldType == typeof(AmazonSpApiEndpoint))
                 {
-                    var _value = _fi.GetValue(null) as AmazonSpApiEndpoint;
-                    if (_value != null && _value.AwsRegion == awsRegion)
+                    var endpoint = field.GetValue(null) as AmazonSpApiEndpoint;
+                    if (endpoint != null && endpoint.AwsRegion == awsRegion)
                     {
-                        return _value;
+                        return endpoint;
                     }
                 }
             }
